@@ -1,4 +1,5 @@
 using MultiComboboxFiltering.Models;
+using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;
 using System.Linq;
