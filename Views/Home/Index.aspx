@@ -1,0 +1,2 @@
+<%@ Page Inherits="System.Web.Mvc.ViewPage" %>
+<h2><%: ViewBag.Message %></h2>
