@@ -1,0 +1,1 @@
+<%@ Application Inherits="MultiComboboxFiltering.MvcApplication" %>
