@@ -8,9 +8,9 @@ t() { n=$1 r=$2; shift 2; if echo "$r" | grep -q "$@"; then p=$((p+1)); else f=$
 t Index "$(curl -s ${u%/Home})" -F 'Welcome to ASP.NET MVC!'
 t About "$(curl -s $u/About)" -F '<h2>About</h2>'
 t TreePopulate "$(curl -s $u/TreePopulate)" -F 'value="ANTON">Owner<'
-t Filtered "$(curl -s $u/Filtered?contactTitle=Owner)" -F '"Value":"ANTON","Enabled":true,"Items":[{"Text":"México D.F.","Value":"10365"'
+t Filtered "$(curl -s $u/Filtered?contactTitle=Owner)" -F '"Text":"ANTON","Value":"ANTON","Enabled":true,"Items":[{"Text":"México D.F.","Value":"10365"'
 t FilteredNone "$(curl -s $u/Filtered?contactTitle=None)" -xF '[]'
-t _TreePopulate "$(curl -s -d Value=ALFKI $u/_TreePopulate)" -xF '[{"Text":"Berlin","Value":"6","Enabled":true,"Items":[]}]'
+t _TreePopulate "$(curl -s -d Value=ALFKI $u/_TreePopulate)" -xF '[{"Text":"Berlin","Value":"10643","Enabled":true,"Items":[]}]'
 t PostOnly "$(curl -so /dev/null -w %{http_code} $u/_TreePopulate)" -x 404
 kill $!
 nginx -c "$PWD/nginx.conf" -s stop

@@ -32,7 +32,7 @@ namespace MultiComboboxFiltering.Controllers
         [HttpGet]
         public JsonResult Filtered(string contactTitle)
         {
-            var NWDb = new NORTHWNDEntities();
+            using var NWDb = new NORTHWNDEntities();
 
             // Include loads each customer's Orders in the same query, so the inner loop does not
             // query once per customer.
@@ -45,7 +45,7 @@ namespace MultiComboboxFiltering.Controllers
             {
                 var customerItem = new TreeViewItem
                 {
-                    Text = customer.ContactTitle,
+                    Text = customer.CustomerID,
                     Value = customer.CustomerID.ToString(),
                     Enabled = true
                 };
@@ -77,7 +77,7 @@ namespace MultiComboboxFiltering.Controllers
         [AcceptVerbs(HttpVerbs.Post)]
         public ActionResult _TreePopulate(TreeViewItem node)
         {
-            var NWDb = new NORTHWNDEntities();
+            using var NWDb = new NORTHWNDEntities();
 
             // Value is expected to carry a CustomerID, as the customer nodes built by Filtered do.
             var customerID = node.Value;
@@ -91,7 +91,7 @@ namespace MultiComboboxFiltering.Controllers
                 treeViewItems.Add(new TreeViewItem
                 {
                     Text = order.ShipCity,
-                    Value = order.EmployeeID.ToString(),
+                    Value = order.OrderID.ToString(),
                     Enabled = true
                 });
             }
