@@ -26,7 +26,6 @@ namespace MultiComboboxFiltering.Models
     {
         public int OrderID { get; set; }
         public string CustomerID { get; set; }
-        public int EmployeeID { get; set; }
         public string ShipCity { get; set; }
     }
 }
