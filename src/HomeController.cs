@@ -50,8 +50,6 @@ namespace MultiComboboxFiltering.Controllers
                     Enabled = true
                 };
 
-                var treeView = customerItem;
-
                 foreach (var order in customer.Orders)
                 {
                     var orderItem = new TreeViewItem
@@ -59,10 +57,10 @@ namespace MultiComboboxFiltering.Controllers
                         Text = order.ShipCity,
                         Value = order.OrderID.ToString(),
                     };
-                    treeView.Items.Add(orderItem);
+                    customerItem.Items.Add(orderItem);
                 }
 
-                treeViewItems.Add(treeView);
+                treeViewItems.Add(customerItem);
             }
 
             // AllowGet is required because this action answers GET, and MVC's JsonResult refuses
