@@ -46,7 +46,7 @@ namespace MultiComboboxFiltering.Controllers
                 var customerItem = new TreeViewItem
                 {
                     Text = customer.CustomerID,
-                    Value = customer.CustomerID.ToString(),
+                    Value = customer.CustomerID,
                     Enabled = true
                 };
 
